@@ -282,6 +282,7 @@ namespace AlumnosPosgrado_TerminaronEstudios
         private void comboBoxOrden4_SelectedIndexChanged(object sender, EventArgs e)
         {
             textBoxOrden4.Text = comboBoxOrden4.Text;
+            limpiaListado();
         }
         private void buttonOrden4_Click(object sender, EventArgs e)
         {
@@ -426,6 +427,7 @@ namespace AlumnosPosgrado_TerminaronEstudios
         private void comboBoxGeneracion_Hasta_SelectedIndexChanged(object sender, EventArgs e)
         {
             textBoxGeneracion_Hasta.Text = comboBoxGeneracion_Hasta.Text;
+            limpiaListado();
         }
         #endregion
 
