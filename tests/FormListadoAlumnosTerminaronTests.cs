@@ -259,10 +259,10 @@ namespace AlumnosPosgrado_TerminaronEstudios.Tests
         }
 
         /// <summary>
-        /// Clicks ENVIAR A EXCEL, answering the save dialog (if one opens) with the given path.
-        /// Returns whether a dialog opened.
+        /// Clicks ENVIAR A EXCEL, answering the save dialog (if one opens) with the given path and
+        /// button. Returns whether a dialog opened.
         /// </summary>
-        bool EnviaAExcel(string archivo)
+        bool EnviaAExcel(string archivo, string boton = "Save")
         {
             bool dialogoAbierto = false;
             Timer respuesta = new Timer { Interval = 200 };
@@ -274,7 +274,7 @@ namespace AlumnosPosgrado_TerminaronEstudios.Tests
                 respuesta.Stop();
                 dialogoAbierto = true;
                 dialogo.Controls.OfType<ComboBox>().Single(c => c.Text == Titulo + ".xlsx").Text = archivo;
-                dialogo.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                dialogo.Controls.OfType<Button>().Single(b => b.Text == boton).PerformClick();
             };
             respuesta.Start();
             Control<Button>("buttonEnviarExcel").PerformClick();
@@ -294,6 +294,9 @@ namespace AlumnosPosgrado_TerminaronEstudios.Tests
             Assert.False(File.Exists(archivo));
 
             Genera();
+            Assert.True(EnviaAExcel(archivo, "Cancel"));
+            Assert.False(File.Exists(archivo));
+
             Assert.True(EnviaAExcel(archivo));
             using (XLWorkbook libro = new XLWorkbook(archivo))
             {
