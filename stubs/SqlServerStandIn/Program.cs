@@ -54,7 +54,7 @@ class SesionTds(TcpClient cliente, string cadenaPostgres)
                         Envia(Ejecuta(() => LeeRpc(datos)));
                 }
             }
-            catch (Exception ex) when (ex is IOException or EndOfStreamException or ObjectDisposedException)
+            catch (Exception ex) when (ex is IOException or ObjectDisposedException)
             {
                 // The client closed the connection.
             }
@@ -210,7 +210,7 @@ class SesionTds(TcpClient cliente, string cadenaPostgres)
             else
                 Done(w, 0x10, 0, lector.RecordsAffected);
         }
-        catch (Exception ex) when (ex is not IOException)
+        catch (Exception ex)
         {
             w.BaseStream.SetLength(0);
             Token(w, 0xAA, () => { w.Write(50000); w.Write((byte)1); w.Write((byte)16); w.Write((ushort)ex.Message.Length); w.Write(Encoding.Unicode.GetBytes(ex.Message)); BVarchar(w, "stand-in"); BVarchar(w, ""); w.Write(1); });
