@@ -1096,6 +1096,7 @@ namespace AlumnosPosgrado_TerminaronEstudios
             this.toolTipError1.ForeColor = System.Drawing.Color.Black;
             this.toolTipError1.IsBalloon = true;
             this.toolTipError1.OwnerDraw = true;
+            this.toolTipError1.Draw += new System.Windows.Forms.DrawToolTipEventHandler(this.toolTipError_Draw);
             // 
             // toolTipError2
             // 
@@ -1103,6 +1104,7 @@ namespace AlumnosPosgrado_TerminaronEstudios
             this.toolTipError2.ForeColor = System.Drawing.Color.Black;
             this.toolTipError2.IsBalloon = true;
             this.toolTipError2.OwnerDraw = true;
+            this.toolTipError2.Draw += new System.Windows.Forms.DrawToolTipEventHandler(this.toolTipError_Draw);
             // 
             // toolTipError3
             // 
@@ -1110,6 +1112,7 @@ namespace AlumnosPosgrado_TerminaronEstudios
             this.toolTipError3.ForeColor = System.Drawing.Color.Black;
             this.toolTipError3.IsBalloon = true;
             this.toolTipError3.OwnerDraw = true;
+            this.toolTipError3.Draw += new System.Windows.Forms.DrawToolTipEventHandler(this.toolTipError_Draw);
             // 
             // toolTipError4
             // 
@@ -1117,6 +1120,7 @@ namespace AlumnosPosgrado_TerminaronEstudios
             this.toolTipError4.ForeColor = System.Drawing.Color.Black;
             this.toolTipError4.IsBalloon = true;
             this.toolTipError4.OwnerDraw = true;
+            this.toolTipError4.Draw += new System.Windows.Forms.DrawToolTipEventHandler(this.toolTipError_Draw);
             // 
             // timerGenerarLista
             // 

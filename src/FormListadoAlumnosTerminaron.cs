@@ -528,6 +528,12 @@ namespace AlumnosPosgrado_TerminaronEstudios
             dataGridViewListado.Rows[numero_renglon].Cells["FechadeTitulacion"].Value = renglon["Fecha de Titulación"].ToString();
             dataGridViewListado.Rows[numero_renglon].Cells["NumerodeActa"].Value = renglon["Número de Acta"].ToString();
         }
+        private void toolTipError_Draw(object sender, DrawToolTipEventArgs e)
+        {
+            e.DrawBackground();
+            e.DrawBorder();
+            e.DrawText();
+        }
         #endregion
 
         #region "EVENTO TIMER y MÉTODO de GENERACION de LISTA"
