@@ -7,7 +7,13 @@ cd "$(dirname "$0")/.."
 export TDS_PUERTO=${TDS_PUERTO:-1433}
 
 version=$(ls /etc/postgresql | sort -n | tail -1)
-pg_ctlcluster "$version" main start >/dev/null 2>&1 || pg_ctlcluster "$version" main status >/dev/null
+# A postmaster that was just stopped or killed can leave its socket lock behind, naming a process
+# that still exists: then the start fails, so drop that lock and try again.
+for _ in $(seq 50); do
+  pg_isready -q -h localhost && break
+  pg_ctlcluster "$version" main start >/dev/null 2>&1 || { rm -f /var/run/postgresql/.s.PGSQL.*.lock; sleep 0.2; }
+done
+pg_isready -h localhost >/dev/null
 como_postgres() { su postgres -c "$*"; }
 if [ -z "$(como_postgres "psql -tAc \"SELECT 1 FROM pg_database WHERE datname = 'posgrado'\"")" ]; then
   como_postgres "psql -qc \"CREATE ROLE posgrado LOGIN PASSWORD 'posgrado'\"" 2>/dev/null || true
