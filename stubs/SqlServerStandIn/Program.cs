@@ -11,7 +11,8 @@ using Npgsql;
 using NpgsqlTypes;
 
 int puerto = int.Parse(Environment.GetEnvironmentVariable("TDS_PUERTO") ?? "1433");
-string cadenaPostgres = Environment.GetEnvironmentVariable("PG_CONEXION") ?? "Host=localhost;Database=posgrado;Username=posgrado;Password=posgrado";
+// No pooling: each TDS session opens its own connection, so none outlives a restart of PostgreSQL.
+string cadenaPostgres = Environment.GetEnvironmentVariable("PG_CONEXION") ?? "Host=localhost;Database=posgrado;Username=posgrado;Password=posgrado;Pooling=false";
 var escucha = new TcpListener(IPAddress.Loopback, puerto);
 escucha.Start();
 Console.WriteLine("SQL Server stand-in listening on localhost:" + puerto);
