@@ -552,10 +552,10 @@ namespace AlumnosPosgrado_TerminaronEstudios
                                                  ((Button )Controls.Find("buttonOrden"  + i, true).FirstOrDefault()).Text );
                 else
                     break;
-            // The tie-breakers are always appended so that, when the chosen keys tie, a student's
-            // attempts end with the highest Número de Oportunidad. The last-attempt filter depends
-            // on this.
-            orden += "[Clave del Alumno] ASC, [Número de Oportunidad] ASC";
+            // The tie-breakers are always appended so that, when the chosen keys tie, the attempts
+            // of a student in one career stay together and end with the highest Número de
+            // Oportunidad. The last-attempt filter depends on this.
+            orden += "[Clave del Alumno] ASC, clave_carrera ASC, [Número de Oportunidad] ASC";
             return orden;
         }
         private string opcionOrdenListado(string desc, string sentido)
@@ -603,11 +603,12 @@ namespace AlumnosPosgrado_TerminaronEstudios
                 for (int i = 0; i < renglones.Length; i++)
                 {
                     // When last-attempt-only is on, a row is kept only if the next row belongs to
-                    // a different student. The final row is always kept.
+                    // a different student or career. The final row is always kept.
                     bool inserta_renglon = true;
                     if (checkBoxOportunidad.Checked)
                         if (i < (renglones.Length - 1))
-                            inserta_renglon = renglones[i + 1]["Clave del Alumno"].ToString() != renglones[i]["Clave del Alumno"].ToString();
+                            inserta_renglon = renglones[i + 1]["Clave del Alumno"].ToString() != renglones[i]["Clave del Alumno"].ToString() ||
+                                              renglones[i + 1]["clave_carrera"].ToString() != renglones[i]["clave_carrera"].ToString();
 
                     if (inserta_renglon)
                         insertaRenglon(renglones[i]);
