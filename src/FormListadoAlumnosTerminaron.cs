@@ -201,7 +201,7 @@ namespace AlumnosPosgrado_TerminaronEstudios
 
             //Relenar el Combo de Opciones
             comboBoxOrden1.Items.Clear();
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < CRITERIOS.Length; i++)
                 comboBoxOrden1.Items.Add(CRITERIOS[i]);
 
             //Inicializar el Órden
@@ -618,7 +618,7 @@ namespace AlumnosPosgrado_TerminaronEstudios
             else
             {
                 pictureBoxEspera.Visible = false;
-                toolTipError4.Show("Los filtros seleccionados\r\nNO generaron datos", (Button)buttonGenerarLista, 47, -57, 3000);
+                toolTipError4.Show("Los filtros seleccionados\r\nNO generaron datos", buttonGenerarLista, 47, -57, 3000);
             }
         }
 
