@@ -558,17 +558,17 @@ namespace AlumnosPosgrado_TerminaronEstudios
             orden += "[Clave del Alumno] ASC, clave_carrera ASC, [Número de Oportunidad] ASC";
             return orden;
         }
-        private string opcionOrdenListado(string desc, string sentido)
+        private string opcionOrdenListado(string criterio, string sentido)
         {
             // The button shows "DES", but the sort syntax needs "DESC".
             if (sentido == "DES")
                 sentido = "DESC";
 
-            if (desc == "Grados")
+            if (criterio == "Grados")
                 return "orden_grado " + sentido + ",";
-            else if (desc == "Carrera")
+            else if (criterio == "Carrera")
                 return "nombre_carrera " + sentido + ",";
-            else if (desc == "Generación")
+            else if (criterio == "Generación")
                 return "Generación " + sentido + ",";
             else
                 return "apellido_paterno_alumno " + sentido + ", apellido_materno_alumno " + sentido + ", nombre_alumno " + sentido + ",";
